@@ -75,7 +75,7 @@ internal static class Cloner
     {
         return !field.IsStatic
             && !field.IsLiteral
-            && (field.Attributes & FieldAttributes.NotSerialized) == 0
+            && !field.IsDefined(typeof(NonSerializedAttribute), false)
             && (field.IsPublic || field.IsDefined(typeof(SerializeField), false))
             && !typeof(Delegate).IsAssignableFrom(field.FieldType);
     }
