@@ -27,6 +27,7 @@ public class UpgradeSkillsPop : UIBaseWindow
     public override void InitWindowOnAwake()
     {
         base.InitWindowOnAwake();
+        generateSkillsUI();
     }
     public override void InitWindowOnEnable()
     {
@@ -34,7 +35,6 @@ public class UpgradeSkillsPop : UIBaseWindow
         // Each enable adds one to the money bar count, matched by the HidWindowById call in
         // HideWindow.
         UIPopManager.ShowWindow(WindowID.WindowID_MoneyView);
-        generateSkillsUI();
     }
     public override void InitWindowOnStart()
     {
@@ -72,8 +72,6 @@ public class UpgradeSkillsPop : UIBaseWindow
 
     private void generateSkillsUI() {
         model.gameObject.SetActive(false);
-        // Runs on every enable with no clearing, so each reopen of a reused instance adds another
-        // full set of items.
         foreach (var item in HeroLoader.basicItemIconList)
         {
             // The template is deactivated first so it never shows; each clone is activated after
