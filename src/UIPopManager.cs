@@ -44,8 +44,6 @@ public static class UIPopManager{
     /// 关闭所有窗口
     /// </summary>
     public static void HidAllWindow(params object[] args) {
-        // Hiding everything resets the money bar counter so later shows start counting from zero.
-        moneyViewTimes = 0;
         excludeWindowIdList.Clear();
         if (args != null && args.Length > 0)
         {
@@ -70,6 +68,9 @@ public static class UIPopManager{
                 item.Value.HideWindow();
             }
         }
+        // Hiding everything resets the money bar counter so later shows start counting from zero;
+        // reset after the hides, which may count it down themselves.
+        moneyViewTimes = 0;
         if ((UIPopManager.showWindows.Count == 1) && UIPopManager.showWindows.ContainsKey(WindowID.WindowID_MainMenuView))
         {
             GameSession.SetOnlyShowMainMenuTrue();

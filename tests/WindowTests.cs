@@ -70,10 +70,14 @@ public class WindowTests
         Game.Show(WindowID.WindowID_MoneyView);
         Game.Show(WindowID.WindowID_MoneyView);
         Game.Show(WindowID.WindowID_MainMenuView);
+        Game.Show(WindowID.WindowID_ItemUpgradePop);    // its hide counts the money bar down too
         UIPopManager.HidAllWindow((int)WindowID.WindowID_MainMenuView);
         Assert.False(Shown("MoneyView"));
         Assert.True(Shown("MainMenuView"));
         Game.Show(WindowID.WindowID_MoneyView);
+        Game.Show(WindowID.WindowID_MoneyView);
+        UIPopManager.HidWindowById(WindowID.WindowID_MoneyView);
+        Assert.True(Shown("MoneyView"));
         UIPopManager.HidWindowById(WindowID.WindowID_MoneyView);
         Assert.False(Shown("MoneyView"));
     }
