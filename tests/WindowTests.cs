@@ -56,16 +56,22 @@ public class WindowTests
         Assert.False(Shown("TipsViewPop"));
     }
 
-    [Fact]
-    public void TheMoneyBarHidesWithItsLastUserAndHideAllResetsTheCount()
+    /// <summary>Two shows of the money bar and one hide leave it shown; the second hide hides it.</summary>
+    private static void AssertTheMoneyBarCountsFromZero()
     {
-        Game.Start();
         Game.Show(WindowID.WindowID_MoneyView);
         Game.Show(WindowID.WindowID_MoneyView);
         UIPopManager.HidWindowById(WindowID.WindowID_MoneyView);
         Assert.True(Shown("MoneyView"));
         UIPopManager.HidWindowById(WindowID.WindowID_MoneyView);
         Assert.False(Shown("MoneyView"));
+    }
+
+    [Fact]
+    public void TheMoneyBarHidesWithItsLastUserAndHideAllResetsTheCount()
+    {
+        Game.Start();
+        AssertTheMoneyBarCountsFromZero();
 
         Game.Show(WindowID.WindowID_MoneyView);
         Game.Show(WindowID.WindowID_MoneyView);
@@ -74,12 +80,7 @@ public class WindowTests
         UIPopManager.HidAllWindow((int)WindowID.WindowID_MainMenuView);
         Assert.False(Shown("MoneyView"));
         Assert.True(Shown("MainMenuView"));
-        Game.Show(WindowID.WindowID_MoneyView);
-        Game.Show(WindowID.WindowID_MoneyView);
-        UIPopManager.HidWindowById(WindowID.WindowID_MoneyView);
-        Assert.True(Shown("MoneyView"));
-        UIPopManager.HidWindowById(WindowID.WindowID_MoneyView);
-        Assert.False(Shown("MoneyView"));
+        AssertTheMoneyBarCountsFromZero();
     }
 
     [Fact]
