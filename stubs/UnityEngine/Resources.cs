@@ -251,29 +251,26 @@ public static class Resources
         return component != null ? component.owner : null;
     }
 
+    private const BindingFlags DeclaredMembers = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+
     private static FieldInfo FindField(Type type, string name)
     {
-        const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
-        for (Type t = type; t != null; t = t.BaseType)
-        {
-            FieldInfo field = t.GetField(name, flags);
-            if (field != null)
-            {
-                return field;
-            }
-        }
-        return null;
+        return FindOnTypeOrBases(type, t => t.GetField(name, DeclaredMembers));
     }
 
     private static PropertyInfo FindProperty(Type type, string name)
     {
-        const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+        return FindOnTypeOrBases(type, t => t.GetProperty(name, DeclaredMembers));
+    }
+
+    private static T FindOnTypeOrBases<T>(Type type, Func<Type, T> find) where T : class
+    {
         for (Type t = type; t != null; t = t.BaseType)
         {
-            PropertyInfo property = t.GetProperty(name, flags);
-            if (property != null)
+            T member = find(t);
+            if (member != null)
             {
-                return property;
+                return member;
             }
         }
         return null;
