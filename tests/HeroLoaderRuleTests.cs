@@ -78,39 +78,27 @@ public class HeroLoaderRuleTests
         }
     }
 
+    private static void AssertUnlock(int clothesId, bool isDefault, bool defaultOwned, string tips, int target)
+    {
+        Assert.Equal(isDefault, HeroLoader.IsDefaultClothes(clothesId));
+        Assert.Equal(defaultOwned, HeroLoader.IsLockDefaultClothes(clothesId));
+        Assert.Equal(tips, HeroLoader.GetUnLockTips(clothesId));
+        Assert.Equal(target, HeroLoader.GetUnLockClothesId(clothesId));
+    }
+
     [Fact]
     public void UnlockTextsAndTargetsFollowTheHerosDefaultOutfit()
     {
         Game.Start();
         // 喜羊羊's default 2000101 is owned, 沸羊羊's default 2000301 is not
-        Assert.True(HeroLoader.IsDefaultClothes(2000101));
-        Assert.True(HeroLoader.IsLockDefaultClothes(2000101));
-        Assert.Equal("解锁", HeroLoader.GetUnLockTips(2000101));
-        Assert.Equal(2000101, HeroLoader.GetUnLockClothesId(2000101));
-
-        Assert.False(HeroLoader.IsDefaultClothes(2000102));
-        Assert.True(HeroLoader.IsLockDefaultClothes(2000102));
-        Assert.Equal("解锁", HeroLoader.GetUnLockTips(2000102));
-        Assert.Equal(2000102, HeroLoader.GetUnLockClothesId(2000102));
-
-        Assert.True(HeroLoader.IsDefaultClothes(2000301));
-        Assert.False(HeroLoader.IsLockDefaultClothes(2000301));
-        Assert.Equal("解锁", HeroLoader.GetUnLockTips(2000301));
-        Assert.Equal(2000301, HeroLoader.GetUnLockClothesId(2000301));
-
-        Assert.False(HeroLoader.IsDefaultClothes(2000303));
-        Assert.False(HeroLoader.IsLockDefaultClothes(2000303));
-        Assert.Equal("解锁角色", HeroLoader.GetUnLockTips(2000303));
-        Assert.Equal(2000301, HeroLoader.GetUnLockClothesId(2000303));
+        AssertUnlock(2000101, true, true, "解锁", 2000101);
+        AssertUnlock(2000102, false, true, "解锁", 2000102);
+        AssertUnlock(2000301, true, false, "解锁", 2000301);
+        AssertUnlock(2000303, false, false, "解锁角色", 2000301);
 
         GameSession.SaveClothesLock(2000301);
-        Assert.True(HeroLoader.IsLockDefaultClothes(2000303));
-        Assert.Equal("解锁", HeroLoader.GetUnLockTips(2000303));
-        Assert.Equal(2000303, HeroLoader.GetUnLockClothesId(2000303));
-
-        Assert.False(HeroLoader.IsDefaultClothes(9999999));
-        Assert.Equal(string.Empty, HeroLoader.GetUnLockTips(9999999));
-        Assert.Equal(0, HeroLoader.GetUnLockClothesId(9999999));
+        AssertUnlock(2000303, false, true, "解锁", 2000303);
+        AssertUnlock(9999999, false, false, string.Empty, 0);
     }
 
     [Fact]
