@@ -155,6 +155,10 @@ public class Xingyunzhuangpan : UIBaseWindow {
         {
             InitData();
         }
+        if (!bInitData)
+        {
+            return;
+        }
         GameSession.AddLuckDrawTimes();
         StopCoroutine("MoveZhiZhenIEnum");
         StartCoroutine("MoveZhiZhenIEnum");

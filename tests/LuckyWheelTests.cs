@@ -121,6 +121,24 @@ public class LuckyWheelTests
     }
 
     [Fact]
+    public void TheDrawWaitsForTheServerToConfirmARealWorldPrize()
+    {
+        Game.Start();
+        int gems = GameSession.GetItemCount(3000002);
+        LoginProxy.GetInstance().slow = true;
+        Draw(1);
+        Assert.Equal(0, GameSession.GetLuckDrawTimes());
+        Assert.Equal(0, GameSession.GetItemCount(1260003));
+
+        LoginProxy.GetInstance().Answer();
+        Game.Click(Wheel + "luckdrawBtn");
+        PlayerLoop.Run(20);
+        Assert.Equal(1, GameSession.GetLuckDrawTimes());
+        Assert.Equal(gems + 20, GameSession.GetItemCount(3000002));
+        Assert.Equal(0, GameSession.GetItemCount(1260003));
+    }
+
+    [Fact]
     public void ARealWorldPrizeInStockShowsTheSavedNumber()
     {
         Game.Start();

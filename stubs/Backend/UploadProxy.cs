@@ -1,5 +1,5 @@
 // Stand-in for the game's back end (DK): the telephone upload and the lucky-wheel prize requests. Nothing goes over
-// a network; a test sets `reachable` or the prize stock.
+// a network; a test sets `reachable`, the prize stock or a slow answer.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -40,6 +40,9 @@ public class LoginProxy
 
     /// <summary>Real-world prizes in stock, by item id; none at the start.</summary>
     public Dictionary<int, int> prizeStock = new Dictionary<int, int>();
+    /// <summary>When true, an answer waits until Answer() sends it, as over a slow network.</summary>
+    public bool slow;
+    private Action answer;
 
     public static LoginProxy GetInstance()
     {
@@ -60,6 +63,21 @@ public class LoginProxy
         {
             prizeStock[id] = stock - 1;
         }
-        Xingyunzhuangpan.GetInstance().Resoult(granted);
+        answer = () => Xingyunzhuangpan.GetInstance().Resoult(granted);
+        if (!slow)
+        {
+            Answer();
+        }
+    }
+
+    /// <summary>Sends the answer to the last request, if one waits.</summary>
+    public void Answer()
+    {
+        Action waiting = answer;
+        answer = null;
+        if (waiting != null)
+        {
+            waiting();
+        }
     }
 }
