@@ -14,6 +14,7 @@ public class UpdateTelPop : UIBaseWindow
     public Text inputText;
     public GameObject closeButton;
     public GameObject sureButton;
+    private string uploadTel;
     public override void InitWindowOnStart()
     {
         base.InitWindowOnStart();
@@ -56,15 +57,15 @@ public class UpdateTelPop : UIBaseWindow
         }
         else
         {
-            UploadProxy.GetInstance().DoUpdateTelephone(inputText.text.Trim(),updateSuccessed,updateFail);
+            uploadTel = inputText.text.Trim();
+            UploadProxy.GetInstance().DoUpdateTelephone(uploadTel,updateSuccessed,updateFail);
         }
     }
 
     private void updateSuccessed(WWW www)
     {
-        // Reads the text again on success, so an edit made while the upload was pending is what
-        // gets saved.
-        GameSession.TelNumber = inputText.text.Trim();
+        // Saves the number that was uploaded, not an edit made while the upload was pending.
+        GameSession.TelNumber = uploadTel;
         UIPopManager.ShowWindow(WindowID.WindowID_AlertBoxViewPop,
         new MessageBoxInfo()
         {
