@@ -76,7 +76,7 @@ public static class HeroLoader
 
         heroIconList.Add(new HeroIcon());
         heroIconList[heroIconList.Count - 1].heroId = 1000008;
-        heroIconList[heroIconList.Count - 1].name = "小灰灰";
+        heroIconList[heroIconList.Count - 1].name = "小香香";
         heroIconList[heroIconList.Count - 1].uiSelectIconUrl = "UIMainMenu/PlayerInfo/R_XXX2";
         heroIconList[heroIconList.Count - 1].clothesIdArray = new int[] { 2000801, 2000802 };
 
